@@ -689,6 +689,7 @@ namespace Shooting01
             this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseDown);
             this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.Form1_KeyUp);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Form1_KeyDown);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Form1_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.picGameOn1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picGameOff1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picJiki1)).EndInit();
