@@ -16,10 +16,5 @@ namespace Shooting01
         void Jiki1_1_Ray1_1() { }
         void MoveItem1_1() { }
         void MoveCoinItem1_1() { }
-        private void Form1_KeyDown(object sender, KeyEventArgs e) { }
-        private void Form1_KeyUp(object sender, KeyEventArgs e) { }
-        private void Form1_MouseDown(object sender, MouseEventArgs e) { }
-        private void picGameOn1_Click(object sender, EventArgs e) { }
-        private void pictureBox1_Click(object sender, EventArgs e) { }
     }
 }
