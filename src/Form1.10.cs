@@ -63,11 +63,7 @@ namespace Shooting01
             // 敵: parked at (-5550, -5550), where no hit test or launch test matches
             for (i = 0; i <= 100; i++)
             {
-                m_Teki1_1_x[i] = -5550; m_Teki1_1_y[i] = -5550;
-                m_Teki1_1_dx[i] = 0; m_Teki1_1_dy[i] = 0;
-                m_Teki1_1_Active[i] = 0;
-                m_Teki1_1_BonBon[i] = 0; m_Teki1_1_BonBon_Cnt[i] = 0;
-                m_Teki1_1_Bkf_Cnt1_1[i] = 0; m_Teki1_1_Bkf_Ct1_1[i] = 0;
+                FreeTeki1_1(i);
 
                 // ロックオンとレーザー
                 m_Jiki1_1_Lock1_1_x[i] = -5550; m_Jiki1_1_Lock1_1_y[i] = 5550;
