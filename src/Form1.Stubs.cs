@@ -6,9 +6,6 @@ namespace Shooting01
 {
     public partial class Form1
     {
-        void DisplayImage(Graphics g) { }
-        void MoveBack1_1() { }
-        void MoveJiki1_1_Back1_1() { }
         void PutJiki1_1_Lock1_1() { }
         void Jiki1_1_Ray1_1() { }
         void MoveItem1_1() { }

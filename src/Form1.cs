@@ -450,6 +450,7 @@ public partial class Form1 : System.Windows.Forms.Form
         // pixels on each side for the background image. It sits flush with the top edge.
         picGameOn1.Left = (FWG1366 - WG600WG) / 2;
         picGameOn1.Top = 0;
+        picGameOn1.Size = new System.Drawing.Size(WG600WG, HG768HG);
 
         // KeyPreview lets the form see key events before the focused child control does. Without
         // it, the PictureBoxes could swallow the arrow keys that move the player.
