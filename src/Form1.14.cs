@@ -6,14 +6,15 @@ namespace Shooting01
     public partial class Form1
     {
         // ロックオン: enemy i is locked while it is live, intact, on screen and in the ship's
-        // sight, the column 100 either side of the ship's centre above the ship.
+        // sight, the column 100 either side of the ship's centre above the ship. The boss (20) is
+        // locked only from y 400, where shots can hit it too.
         void PutJiki1_1_Lock1_1()
         {
             int i;
 
             for (i = 0; i <= 100; i++)
             {
-                if (m_Teki1_1_Active[i] == 1 && m_Teki1_1_BonBon[i] == 0
+                if (m_Teki1_1_Active[i] == 1 && m_Teki1_1_BonBon[i] == 0 && (i != 20 || m_Teki1_1_y[20] >= 400)
                     && m_Teki1_1_y[i] + 30 >= 0 && m_Teki1_1_y[i] + 60 <= m_Jiki1_1_y
                     && Math.Abs(m_Teki1_1_x[i] + 30 - (m_Jiki1_1_x + 25)) <= 100)
                 {
