@@ -170,23 +170,24 @@ namespace Shooting01
             if (m_Back1_1_y >= HG768HG) { m_Back1_1_y -= HG768HG; }
         }
 
-        // 自機のパネル: steps toward the ship, and runs two triangle waves as MoveJiki1_1 runs Bkf
+        // 自機のパネル: steps toward the ship, and runs its Bkf (20 ticks) and Anf (40 ticks) waves
         void MoveJiki1_1_Back1_1()
         {
             m_Jiki1_1_Back1_1_dx = Math.Sign(m_Jiki1_1_x - m_Jiki1_1_Back1_1_x) * Math.Min(4, Math.Abs(m_Jiki1_1_x - m_Jiki1_1_Back1_1_x));
             m_Jiki1_1_Back1_1_dy = Math.Sign(m_Jiki1_1_y - m_Jiki1_1_Back1_1_y) * Math.Min(4, Math.Abs(m_Jiki1_1_y - m_Jiki1_1_Back1_1_y));
             m_Jiki1_1_Back1_1_x += m_Jiki1_1_Back1_1_dx;
             m_Jiki1_1_Back1_1_y += m_Jiki1_1_Back1_1_dy;
-            // Bkf: 20 ticks, up 10 and down 10
-            if (m_Jiki1_1_Back1_1_Bkf_Cnt1_1 >= 0 && m_Jiki1_1_Back1_1_Bkf_Cnt1_1 <= 20) { m_Jiki1_1_Back1_1_Bkf_Cnt1_1++; }
-            if (m_Jiki1_1_Back1_1_Bkf_Cnt1_1 >= 1 && m_Jiki1_1_Back1_1_Bkf_Cnt1_1 <= 10) { m_Jiki1_1_Back1_1_Bkf_Ct1_1++; }
-            if (m_Jiki1_1_Back1_1_Bkf_Cnt1_1 >= 11 && m_Jiki1_1_Back1_1_Bkf_Cnt1_1 <= 20) { m_Jiki1_1_Back1_1_Bkf_Ct1_1--; }
-            if (m_Jiki1_1_Back1_1_Bkf_Cnt1_1 >= 20) { m_Jiki1_1_Back1_1_Bkf_Cnt1_1 = 0; }
-            // Anf: 40 ticks, up 20 and down 20
-            if (m_Jiki1_1_Back1_1_Anf_Cnt1_1 >= 0 && m_Jiki1_1_Back1_1_Anf_Cnt1_1 <= 40) { m_Jiki1_1_Back1_1_Anf_Cnt1_1++; }
-            if (m_Jiki1_1_Back1_1_Anf_Cnt1_1 >= 1 && m_Jiki1_1_Back1_1_Anf_Cnt1_1 <= 20) { m_Jiki1_1_Back1_1_Anf_Ct1_1++; }
-            if (m_Jiki1_1_Back1_1_Anf_Cnt1_1 >= 21 && m_Jiki1_1_Back1_1_Anf_Cnt1_1 <= 40) { m_Jiki1_1_Back1_1_Anf_Ct1_1--; }
-            if (m_Jiki1_1_Back1_1_Anf_Cnt1_1 >= 40) { m_Jiki1_1_Back1_1_Anf_Cnt1_1 = 0; }
+            MoveWave1_1(ref m_Jiki1_1_Back1_1_Bkf_Cnt1_1, ref m_Jiki1_1_Back1_1_Bkf_Ct1_1, 10);
+            MoveWave1_1(ref m_Jiki1_1_Back1_1_Anf_Cnt1_1, ref m_Jiki1_1_Back1_1_Anf_Ct1_1, 20);
+        }
+
+        // 三角波: as MoveJiki1_1 runs Bkf, ct goes up for half ticks and down for half, then cnt restarts
+        void MoveWave1_1(ref int cnt, ref int ct, int half)
+        {
+            if (cnt >= 0 && cnt <= half * 2) { cnt++; }
+            if (cnt >= 1 && cnt <= half) { ct++; }
+            if (cnt >= half + 1 && cnt <= half * 2) { ct--; }
+            if (cnt >= half * 2) { cnt = 0; }
         }
     }
 }

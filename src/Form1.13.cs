@@ -17,8 +17,6 @@ namespace Shooting01
                 m_Teki1_1_dy[tis0] = dy;
                 m_Teki1_1_BonBon[tis0] = 0;
                 m_Teki1_1_BonBon_Cnt[tis0] = 0;
-                m_Teki1_1_Bkf_Cnt1_1[tis0] = 0;
-                m_Teki1_1_Bkf_Ct1_1[tis0] = 0;
                 m_Teki1_1_Active[tis0] = 1;
             }
         }
@@ -41,11 +39,6 @@ namespace Shooting01
             {
                 m_Teki1_1_x[tis0] += m_Teki1_1_dx[tis0];
                 m_Teki1_1_y[tis0] += m_Teki1_1_dy[tis0];
-                // The same 20-tick triangle wave as the ship's Bkf counter.
-                if (m_Teki1_1_Bkf_Cnt1_1[tis0] >= 0 && m_Teki1_1_Bkf_Cnt1_1[tis0] <= 20) { m_Teki1_1_Bkf_Cnt1_1[tis0]++; }
-                if (m_Teki1_1_Bkf_Cnt1_1[tis0] >= 1 && m_Teki1_1_Bkf_Cnt1_1[tis0] <= 10) { m_Teki1_1_Bkf_Ct1_1[tis0]++; }
-                if (m_Teki1_1_Bkf_Cnt1_1[tis0] >= 11 && m_Teki1_1_Bkf_Cnt1_1[tis0] <= 20) { m_Teki1_1_Bkf_Ct1_1[tis0]--; }
-                if (m_Teki1_1_Bkf_Cnt1_1[tis0] >= 20) { m_Teki1_1_Bkf_Cnt1_1[tis0] = 0; }
 
                 if (m_Teki1_1_BonBon[tis0] == 0)
                 {
