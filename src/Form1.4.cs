@@ -14,8 +14,6 @@ namespace Shooting01
             {
                 // The counter only advances while boss 20 is at y 200 or lower on screen, so the
                 // barrage pauses whenever the boss moves back above that line.
-                Boss1_Val36_1_1_1_cnt += 1;
-
                 //左端、４０兆機縦攻撃装置
                 if (Boss1_Val36_1_1_1_cnt == 0 * 2) PutBoss1Val36_1_1_1(0);
                 if (Boss1_Val36_1_1_1_cnt == 1 * 2) PutBoss1Val36_1_1_1(1);
@@ -24,38 +22,40 @@ namespace Shooting01
                 if (Boss1_Val36_1_1_1_cnt == 4 * 2) PutBoss1Val36_1_1_1(4);
                 if (Boss1_Val36_1_1_1_cnt == 5 * 2) PutBoss1Val36_1_1_1(5);
                 if (Boss1_Val36_1_1_1_cnt == 6 * 2) PutBoss1Val36_1_1_1(6);
-                if (Boss1_Val36_1_1_1_cnt == 7 * 2) PutBoss1Val36_1_1_1(8);
-                if (Boss1_Val36_1_1_1_cnt == 8 * 2) PutBoss1Val36_1_1_1(9);
-                if (Boss1_Val36_1_1_1_cnt == 9 * 2) PutBoss1Val36_1_1_1(10);
-                if (Boss1_Val36_1_1_1_cnt == 10 * 2) PutBoss1Val36_1_1_1(11);
-                if (Boss1_Val36_1_1_1_cnt == 11 * 2) PutBoss1Val36_1_1_1(12);
-                if (Boss1_Val36_1_1_1_cnt == 12 * 2) PutBoss1Val36_1_1_1(13);
-                if (Boss1_Val36_1_1_1_cnt == 13 * 2) PutBoss1Val36_1_1_1(14);
-                if (Boss1_Val36_1_1_1_cnt == 14 * 2) PutBoss1Val36_1_1_1(15);
-                if (Boss1_Val36_1_1_1_cnt == 15 * 2) PutBoss1Val36_1_1_1(16);
-                if (Boss1_Val36_1_1_1_cnt == 16 * 2) PutBoss1Val36_1_1_1(17);
-                if (Boss1_Val36_1_1_1_cnt == 17 * 2) PutBoss1Val36_1_1_1(18);
-                if (Boss1_Val36_1_1_1_cnt == 18 * 2) PutBoss1Val36_1_1_1(19);
-                if (Boss1_Val36_1_1_1_cnt == 19 * 2) PutBoss1Val36_1_1_1(20);
-                if (Boss1_Val36_1_1_1_cnt == 20 * 2) PutBoss1Val36_1_1_1(21);
-                if (Boss1_Val36_1_1_1_cnt == 21 * 2) PutBoss1Val36_1_1_1(22);
-                if (Boss1_Val36_1_1_1_cnt == 22 * 2) PutBoss1Val36_1_1_1(23);
-                if (Boss1_Val36_1_1_1_cnt == 23 * 2) PutBoss1Val36_1_1_1(24);
-                if (Boss1_Val36_1_1_1_cnt == 24 * 2) PutBoss1Val36_1_1_1(25);
-                if (Boss1_Val36_1_1_1_cnt == 25 * 2) PutBoss1Val36_1_1_1(26);
-                if (Boss1_Val36_1_1_1_cnt == 26 * 2) PutBoss1Val36_1_1_1(27);
-                if (Boss1_Val36_1_1_1_cnt == 27 * 2) PutBoss1Val36_1_1_1(28);
-                if (Boss1_Val36_1_1_1_cnt == 28 * 2) PutBoss1Val36_1_1_1(29);
-                if (Boss1_Val36_1_1_1_cnt == 29 * 2) PutBoss1Val36_1_1_1(30);
-                if (Boss1_Val36_1_1_1_cnt == 30 * 2) PutBoss1Val36_1_1_1(31);
-                if (Boss1_Val36_1_1_1_cnt == 31 * 2) PutBoss1Val36_1_1_1(32);
-                if (Boss1_Val36_1_1_1_cnt == 32 * 2) PutBoss1Val36_1_1_1(33);
-                if (Boss1_Val36_1_1_1_cnt == 33 * 2) PutBoss1Val36_1_1_1(34);
-                if (Boss1_Val36_1_1_1_cnt == 34 * 2) PutBoss1Val36_1_1_1(35);
-                if (Boss1_Val36_1_1_1_cnt == 35 * 2) PutBoss1Val36_1_1_1(36);
+                if (Boss1_Val36_1_1_1_cnt == 7 * 2) PutBoss1Val36_1_1_1(7);
+                if (Boss1_Val36_1_1_1_cnt == 8 * 2) PutBoss1Val36_1_1_1(8);
+                if (Boss1_Val36_1_1_1_cnt == 9 * 2) PutBoss1Val36_1_1_1(9);
+                if (Boss1_Val36_1_1_1_cnt == 10 * 2) PutBoss1Val36_1_1_1(10);
+                if (Boss1_Val36_1_1_1_cnt == 11 * 2) PutBoss1Val36_1_1_1(11);
+                if (Boss1_Val36_1_1_1_cnt == 12 * 2) PutBoss1Val36_1_1_1(12);
+                if (Boss1_Val36_1_1_1_cnt == 13 * 2) PutBoss1Val36_1_1_1(13);
+                if (Boss1_Val36_1_1_1_cnt == 14 * 2) PutBoss1Val36_1_1_1(14);
+                if (Boss1_Val36_1_1_1_cnt == 15 * 2) PutBoss1Val36_1_1_1(15);
+                if (Boss1_Val36_1_1_1_cnt == 16 * 2) PutBoss1Val36_1_1_1(16);
+                if (Boss1_Val36_1_1_1_cnt == 17 * 2) PutBoss1Val36_1_1_1(17);
+                if (Boss1_Val36_1_1_1_cnt == 18 * 2) PutBoss1Val36_1_1_1(18);
+                if (Boss1_Val36_1_1_1_cnt == 19 * 2) PutBoss1Val36_1_1_1(19);
+                if (Boss1_Val36_1_1_1_cnt == 20 * 2) PutBoss1Val36_1_1_1(20);
+                if (Boss1_Val36_1_1_1_cnt == 21 * 2) PutBoss1Val36_1_1_1(21);
+                if (Boss1_Val36_1_1_1_cnt == 22 * 2) PutBoss1Val36_1_1_1(22);
+                if (Boss1_Val36_1_1_1_cnt == 23 * 2) PutBoss1Val36_1_1_1(23);
+                if (Boss1_Val36_1_1_1_cnt == 24 * 2) PutBoss1Val36_1_1_1(24);
+                if (Boss1_Val36_1_1_1_cnt == 25 * 2) PutBoss1Val36_1_1_1(25);
+                if (Boss1_Val36_1_1_1_cnt == 26 * 2) PutBoss1Val36_1_1_1(26);
+                if (Boss1_Val36_1_1_1_cnt == 27 * 2) PutBoss1Val36_1_1_1(27);
+                if (Boss1_Val36_1_1_1_cnt == 28 * 2) PutBoss1Val36_1_1_1(28);
+                if (Boss1_Val36_1_1_1_cnt == 29 * 2) PutBoss1Val36_1_1_1(29);
+                if (Boss1_Val36_1_1_1_cnt == 30 * 2) PutBoss1Val36_1_1_1(30);
+                if (Boss1_Val36_1_1_1_cnt == 31 * 2) PutBoss1Val36_1_1_1(31);
+                if (Boss1_Val36_1_1_1_cnt == 32 * 2) PutBoss1Val36_1_1_1(32);
+                if (Boss1_Val36_1_1_1_cnt == 33 * 2) PutBoss1Val36_1_1_1(33);
+                if (Boss1_Val36_1_1_1_cnt == 34 * 2) PutBoss1Val36_1_1_1(34);
+                if (Boss1_Val36_1_1_1_cnt == 35 * 2) PutBoss1Val36_1_1_1(35);
+                if (Boss1_Val36_1_1_1_cnt == 36 * 2) PutBoss1Val36_1_1_1(36);
 
                 //カウンターリセット
-                if (Boss1_Val36_1_1_1_cnt >= 35 * 2) Boss1_Val36_1_1_1_cnt = 0;
+                Boss1_Val36_1_1_1_cnt += 1;
+                if (Boss1_Val36_1_1_1_cnt >= 37 * 2) Boss1_Val36_1_1_1_cnt = 0;
             }
         }
 

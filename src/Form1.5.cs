@@ -79,9 +79,8 @@ namespace Shooting01
         {
             if (m_Teki1_1_y[20] >= 200)
             {
-                // The counter is raised before the checks, so the first call after a reset sees 1.
-                // A bullet then goes out on each even count, which is every second call.
-                Boss1_Val36_1_1_2_cnt++;
+                // The counter is raised after the checks, so the first call after a reset sees 0.
+                // Slot n then goes out at count 2n, which is every second call.
                 if (Boss1_Val36_1_1_2_cnt == 0)
                 { PutBoss1Val36_1_1_2(0); }
                 if (Boss1_Val36_1_1_2_cnt == 2)
@@ -97,66 +96,69 @@ namespace Shooting01
                 if (Boss1_Val36_1_1_2_cnt == 12)
                 { PutBoss1Val36_1_1_2(6); }
                 if (Boss1_Val36_1_1_2_cnt == 14)
-                { PutBoss1Val36_1_1_2(8); }
+                { PutBoss1Val36_1_1_2(7); }
                 if (Boss1_Val36_1_1_2_cnt == 16)
-                { PutBoss1Val36_1_1_2(9); }
+                { PutBoss1Val36_1_1_2(8); }
                 if (Boss1_Val36_1_1_2_cnt == 18)
-                { PutBoss1Val36_1_1_2(10); }
+                { PutBoss1Val36_1_1_2(9); }
                 if (Boss1_Val36_1_1_2_cnt == 20)
-                { PutBoss1Val36_1_1_2(11); }
+                { PutBoss1Val36_1_1_2(10); }
                 if (Boss1_Val36_1_1_2_cnt == 22)
-                { PutBoss1Val36_1_1_2(12); }
+                { PutBoss1Val36_1_1_2(11); }
                 if (Boss1_Val36_1_1_2_cnt == 24)
-                { PutBoss1Val36_1_1_2(13); }
+                { PutBoss1Val36_1_1_2(12); }
                 if (Boss1_Val36_1_1_2_cnt == 26)
-                { PutBoss1Val36_1_1_2(14); }
+                { PutBoss1Val36_1_1_2(13); }
                 if (Boss1_Val36_1_1_2_cnt == 28)
-                { PutBoss1Val36_1_1_2(15); }
+                { PutBoss1Val36_1_1_2(14); }
                 if (Boss1_Val36_1_1_2_cnt == 30)
-                { PutBoss1Val36_1_1_2(16); }
+                { PutBoss1Val36_1_1_2(15); }
                 if (Boss1_Val36_1_1_2_cnt == 32)
-                { PutBoss1Val36_1_1_2(17); }
+                { PutBoss1Val36_1_1_2(16); }
                 if (Boss1_Val36_1_1_2_cnt == 34)
-                { PutBoss1Val36_1_1_2(18); }
+                { PutBoss1Val36_1_1_2(17); }
                 if (Boss1_Val36_1_1_2_cnt == 36)
-                { PutBoss1Val36_1_1_2(19); }
+                { PutBoss1Val36_1_1_2(18); }
                 if (Boss1_Val36_1_1_2_cnt == 38)
-                { PutBoss1Val36_1_1_2(20); }
+                { PutBoss1Val36_1_1_2(19); }
                 if (Boss1_Val36_1_1_2_cnt == 40)
-                { PutBoss1Val36_1_1_2(21); }
+                { PutBoss1Val36_1_1_2(20); }
                 if (Boss1_Val36_1_1_2_cnt == 42)
-                { PutBoss1Val36_1_1_2(22); }
+                { PutBoss1Val36_1_1_2(21); }
                 if (Boss1_Val36_1_1_2_cnt == 44)
-                { PutBoss1Val36_1_1_2(23); }
+                { PutBoss1Val36_1_1_2(22); }
                 if (Boss1_Val36_1_1_2_cnt == 46)
-                { PutBoss1Val36_1_1_2(24); }
+                { PutBoss1Val36_1_1_2(23); }
                 if (Boss1_Val36_1_1_2_cnt == 48)
-                { PutBoss1Val36_1_1_2(25); }
+                { PutBoss1Val36_1_1_2(24); }
                 if (Boss1_Val36_1_1_2_cnt == 50)
-                { PutBoss1Val36_1_1_2(26); }
+                { PutBoss1Val36_1_1_2(25); }
                 if (Boss1_Val36_1_1_2_cnt == 52)
-                { PutBoss1Val36_1_1_2(27); }
+                { PutBoss1Val36_1_1_2(26); }
                 if (Boss1_Val36_1_1_2_cnt == 54)
-                { PutBoss1Val36_1_1_2(28); }
+                { PutBoss1Val36_1_1_2(27); }
                 if (Boss1_Val36_1_1_2_cnt == 56)
-                { PutBoss1Val36_1_1_2(29); }
+                { PutBoss1Val36_1_1_2(28); }
                 if (Boss1_Val36_1_1_2_cnt == 58)
-                { PutBoss1Val36_1_1_2(30); }
+                { PutBoss1Val36_1_1_2(29); }
                 if (Boss1_Val36_1_1_2_cnt == 60)
-                { PutBoss1Val36_1_1_2(31); }
+                { PutBoss1Val36_1_1_2(30); }
                 if (Boss1_Val36_1_1_2_cnt == 62)
-                { PutBoss1Val36_1_1_2(32); }
+                { PutBoss1Val36_1_1_2(31); }
                 if (Boss1_Val36_1_1_2_cnt == 64)
-                { PutBoss1Val36_1_1_2(33); }
+                { PutBoss1Val36_1_1_2(32); }
                 if (Boss1_Val36_1_1_2_cnt == 66)
-                { PutBoss1Val36_1_1_2(34); }
+                { PutBoss1Val36_1_1_2(33); }
                 if (Boss1_Val36_1_1_2_cnt == 68)
-                { PutBoss1Val36_1_1_2(35); }
+                { PutBoss1Val36_1_1_2(34); }
                 if (Boss1_Val36_1_1_2_cnt == 70)
+                { PutBoss1Val36_1_1_2(35); }
+                if (Boss1_Val36_1_1_2_cnt == 72)
                 { PutBoss1Val36_1_1_2(36); }
-                // Once slot 36 has been launched at count 70, the counter returns to 0 and the
-                // ring is launched again.
-                if (Boss1_Val36_1_1_2_cnt >= 70)
+                // Once slot 36 has been launched at count 72, the counter runs on to 74, returns to
+                // 0 and the ring is launched again.
+                Boss1_Val36_1_1_2_cnt++;
+                if (Boss1_Val36_1_1_2_cnt >= 74)
                 { Boss1_Val36_1_1_2_cnt = 0; }
             }
         }
@@ -222,7 +224,6 @@ namespace Shooting01
             // the two groups can fall out of step.
             if (m_Teki1_1_y[20] >= 200)
             {
-                Boss1_Val36_1_1_3_cnt++;
                 if (Boss1_Val36_1_1_3_cnt == 0)
                 { PutBoss1Val36_1_1_3(0); }
                 if (Boss1_Val36_1_1_3_cnt == 2)
@@ -238,64 +239,67 @@ namespace Shooting01
                 if (Boss1_Val36_1_1_3_cnt == 12)
                 { PutBoss1Val36_1_1_3(6); }
                 if (Boss1_Val36_1_1_3_cnt == 14)
-                { PutBoss1Val36_1_1_3(8); }
+                { PutBoss1Val36_1_1_3(7); }
                 if (Boss1_Val36_1_1_3_cnt == 16)
-                { PutBoss1Val36_1_1_3(9); }
+                { PutBoss1Val36_1_1_3(8); }
                 if (Boss1_Val36_1_1_3_cnt == 18)
-                { PutBoss1Val36_1_1_3(10); }
+                { PutBoss1Val36_1_1_3(9); }
                 if (Boss1_Val36_1_1_3_cnt == 20)
-                { PutBoss1Val36_1_1_3(11); }
+                { PutBoss1Val36_1_1_3(10); }
                 if (Boss1_Val36_1_1_3_cnt == 22)
-                { PutBoss1Val36_1_1_3(12); }
+                { PutBoss1Val36_1_1_3(11); }
                 if (Boss1_Val36_1_1_3_cnt == 24)
-                { PutBoss1Val36_1_1_3(13); }
+                { PutBoss1Val36_1_1_3(12); }
                 if (Boss1_Val36_1_1_3_cnt == 26)
-                { PutBoss1Val36_1_1_3(14); }
+                { PutBoss1Val36_1_1_3(13); }
                 if (Boss1_Val36_1_1_3_cnt == 28)
-                { PutBoss1Val36_1_1_3(15); }
+                { PutBoss1Val36_1_1_3(14); }
                 if (Boss1_Val36_1_1_3_cnt == 30)
-                { PutBoss1Val36_1_1_3(16); }
+                { PutBoss1Val36_1_1_3(15); }
                 if (Boss1_Val36_1_1_3_cnt == 32)
-                { PutBoss1Val36_1_1_3(17); }
+                { PutBoss1Val36_1_1_3(16); }
                 if (Boss1_Val36_1_1_3_cnt == 34)
-                { PutBoss1Val36_1_1_3(18); }
+                { PutBoss1Val36_1_1_3(17); }
                 if (Boss1_Val36_1_1_3_cnt == 36)
-                { PutBoss1Val36_1_1_3(19); }
+                { PutBoss1Val36_1_1_3(18); }
                 if (Boss1_Val36_1_1_3_cnt == 38)
-                { PutBoss1Val36_1_1_3(20); }
+                { PutBoss1Val36_1_1_3(19); }
                 if (Boss1_Val36_1_1_3_cnt == 40)
-                { PutBoss1Val36_1_1_3(21); }
+                { PutBoss1Val36_1_1_3(20); }
                 if (Boss1_Val36_1_1_3_cnt == 42)
-                { PutBoss1Val36_1_1_3(22); }
+                { PutBoss1Val36_1_1_3(21); }
                 if (Boss1_Val36_1_1_3_cnt == 44)
-                { PutBoss1Val36_1_1_3(23); }
+                { PutBoss1Val36_1_1_3(22); }
                 if (Boss1_Val36_1_1_3_cnt == 46)
-                { PutBoss1Val36_1_1_3(24); }
+                { PutBoss1Val36_1_1_3(23); }
                 if (Boss1_Val36_1_1_3_cnt == 48)
-                { PutBoss1Val36_1_1_3(25); }
+                { PutBoss1Val36_1_1_3(24); }
                 if (Boss1_Val36_1_1_3_cnt == 50)
-                { PutBoss1Val36_1_1_3(26); }
+                { PutBoss1Val36_1_1_3(25); }
                 if (Boss1_Val36_1_1_3_cnt == 52)
-                { PutBoss1Val36_1_1_3(27); }
+                { PutBoss1Val36_1_1_3(26); }
                 if (Boss1_Val36_1_1_3_cnt == 54)
-                { PutBoss1Val36_1_1_3(28); }
+                { PutBoss1Val36_1_1_3(27); }
                 if (Boss1_Val36_1_1_3_cnt == 56)
-                { PutBoss1Val36_1_1_3(29); }
+                { PutBoss1Val36_1_1_3(28); }
                 if (Boss1_Val36_1_1_3_cnt == 58)
-                { PutBoss1Val36_1_1_3(30); }
+                { PutBoss1Val36_1_1_3(29); }
                 if (Boss1_Val36_1_1_3_cnt == 60)
-                { PutBoss1Val36_1_1_3(31); }
+                { PutBoss1Val36_1_1_3(30); }
                 if (Boss1_Val36_1_1_3_cnt == 62)
-                { PutBoss1Val36_1_1_3(32); }
+                { PutBoss1Val36_1_1_3(31); }
                 if (Boss1_Val36_1_1_3_cnt == 64)
-                { PutBoss1Val36_1_1_3(33); }
+                { PutBoss1Val36_1_1_3(32); }
                 if (Boss1_Val36_1_1_3_cnt == 66)
-                { PutBoss1Val36_1_1_3(34); }
+                { PutBoss1Val36_1_1_3(33); }
                 if (Boss1_Val36_1_1_3_cnt == 68)
-                { PutBoss1Val36_1_1_3(35); }
+                { PutBoss1Val36_1_1_3(34); }
                 if (Boss1_Val36_1_1_3_cnt == 70)
+                { PutBoss1Val36_1_1_3(35); }
+                if (Boss1_Val36_1_1_3_cnt == 72)
                 { PutBoss1Val36_1_1_3(36); }
-                if (Boss1_Val36_1_1_3_cnt >= 70)
+                Boss1_Val36_1_1_3_cnt++;
+                if (Boss1_Val36_1_1_3_cnt >= 74)
                 { Boss1_Val36_1_1_3_cnt = 0; }
             }
         }
@@ -357,7 +361,6 @@ namespace Shooting01
             // Same launch schedule as the other groups, with its own counter.
             if (m_Teki1_1_y[20] >= 200)
             {
-                Boss1_Val36_1_1_4_cnt++;
                 if (Boss1_Val36_1_1_4_cnt == 0)
                 { PutBoss1Val36_1_1_4(0); }
                 if (Boss1_Val36_1_1_4_cnt == 2)
@@ -373,64 +376,67 @@ namespace Shooting01
                 if (Boss1_Val36_1_1_4_cnt == 12)
                 { PutBoss1Val36_1_1_4(6); }
                 if (Boss1_Val36_1_1_4_cnt == 14)
-                { PutBoss1Val36_1_1_4(8); }
+                { PutBoss1Val36_1_1_4(7); }
                 if (Boss1_Val36_1_1_4_cnt == 16)
-                { PutBoss1Val36_1_1_4(9); }
+                { PutBoss1Val36_1_1_4(8); }
                 if (Boss1_Val36_1_1_4_cnt == 18)
-                { PutBoss1Val36_1_1_4(10); }
+                { PutBoss1Val36_1_1_4(9); }
                 if (Boss1_Val36_1_1_4_cnt == 20)
-                { PutBoss1Val36_1_1_4(11); }
+                { PutBoss1Val36_1_1_4(10); }
                 if (Boss1_Val36_1_1_4_cnt == 22)
-                { PutBoss1Val36_1_1_4(12); }
+                { PutBoss1Val36_1_1_4(11); }
                 if (Boss1_Val36_1_1_4_cnt == 24)
-                { PutBoss1Val36_1_1_4(13); }
+                { PutBoss1Val36_1_1_4(12); }
                 if (Boss1_Val36_1_1_4_cnt == 26)
-                { PutBoss1Val36_1_1_4(14); }
+                { PutBoss1Val36_1_1_4(13); }
                 if (Boss1_Val36_1_1_4_cnt == 28)
-                { PutBoss1Val36_1_1_4(15); }
+                { PutBoss1Val36_1_1_4(14); }
                 if (Boss1_Val36_1_1_4_cnt == 30)
-                { PutBoss1Val36_1_1_4(16); }
+                { PutBoss1Val36_1_1_4(15); }
                 if (Boss1_Val36_1_1_4_cnt == 32)
-                { PutBoss1Val36_1_1_4(17); }
+                { PutBoss1Val36_1_1_4(16); }
                 if (Boss1_Val36_1_1_4_cnt == 34)
-                { PutBoss1Val36_1_1_4(18); }
+                { PutBoss1Val36_1_1_4(17); }
                 if (Boss1_Val36_1_1_4_cnt == 36)
-                { PutBoss1Val36_1_1_4(19); }
+                { PutBoss1Val36_1_1_4(18); }
                 if (Boss1_Val36_1_1_4_cnt == 38)
-                { PutBoss1Val36_1_1_4(20); }
+                { PutBoss1Val36_1_1_4(19); }
                 if (Boss1_Val36_1_1_4_cnt == 40)
-                { PutBoss1Val36_1_1_4(21); }
+                { PutBoss1Val36_1_1_4(20); }
                 if (Boss1_Val36_1_1_4_cnt == 42)
-                { PutBoss1Val36_1_1_4(22); }
+                { PutBoss1Val36_1_1_4(21); }
                 if (Boss1_Val36_1_1_4_cnt == 44)
-                { PutBoss1Val36_1_1_4(23); }
+                { PutBoss1Val36_1_1_4(22); }
                 if (Boss1_Val36_1_1_4_cnt == 46)
-                { PutBoss1Val36_1_1_4(24); }
+                { PutBoss1Val36_1_1_4(23); }
                 if (Boss1_Val36_1_1_4_cnt == 48)
-                { PutBoss1Val36_1_1_4(25); }
+                { PutBoss1Val36_1_1_4(24); }
                 if (Boss1_Val36_1_1_4_cnt == 50)
-                { PutBoss1Val36_1_1_4(26); }
+                { PutBoss1Val36_1_1_4(25); }
                 if (Boss1_Val36_1_1_4_cnt == 52)
-                { PutBoss1Val36_1_1_4(27); }
+                { PutBoss1Val36_1_1_4(26); }
                 if (Boss1_Val36_1_1_4_cnt == 54)
-                { PutBoss1Val36_1_1_4(28); }
+                { PutBoss1Val36_1_1_4(27); }
                 if (Boss1_Val36_1_1_4_cnt == 56)
-                { PutBoss1Val36_1_1_4(29); }
+                { PutBoss1Val36_1_1_4(28); }
                 if (Boss1_Val36_1_1_4_cnt == 58)
-                { PutBoss1Val36_1_1_4(30); }
+                { PutBoss1Val36_1_1_4(29); }
                 if (Boss1_Val36_1_1_4_cnt == 60)
-                { PutBoss1Val36_1_1_4(31); }
+                { PutBoss1Val36_1_1_4(30); }
                 if (Boss1_Val36_1_1_4_cnt == 62)
-                { PutBoss1Val36_1_1_4(32); }
+                { PutBoss1Val36_1_1_4(31); }
                 if (Boss1_Val36_1_1_4_cnt == 64)
-                { PutBoss1Val36_1_1_4(33); }
+                { PutBoss1Val36_1_1_4(32); }
                 if (Boss1_Val36_1_1_4_cnt == 66)
-                { PutBoss1Val36_1_1_4(34); }
+                { PutBoss1Val36_1_1_4(33); }
                 if (Boss1_Val36_1_1_4_cnt == 68)
-                { PutBoss1Val36_1_1_4(35); }
+                { PutBoss1Val36_1_1_4(34); }
                 if (Boss1_Val36_1_1_4_cnt == 70)
+                { PutBoss1Val36_1_1_4(35); }
+                if (Boss1_Val36_1_1_4_cnt == 72)
                 { PutBoss1Val36_1_1_4(36); }
-                if (Boss1_Val36_1_1_4_cnt >= 70)
+                Boss1_Val36_1_1_4_cnt++;
+                if (Boss1_Val36_1_1_4_cnt >= 74)
                 { Boss1_Val36_1_1_4_cnt = 0; }
             }
         }

@@ -13,9 +13,8 @@ namespace Shooting01
 			// it is higher, the counter is frozen, so the ring resumes where it left off.
 			if (m_Teki1_1_y[20] >= 200)
 			{
-				// The counter goes up once per call, and every even value up to 70 launches one
-				// slot. With one call per frame, a full ring spreads over 70 frames.
-				Boss1_Val36_1_2_1_cnt++;
+				// The counter goes up once per call, after the checks, and every even value up to
+				// 72 launches one slot. With one call per frame, a full ring spreads over 74 frames.
 				if (Boss1_Val36_1_2_1_cnt == 0)
 				{
 					PutBoss1Val36_1_2_1(0);
@@ -46,129 +45,134 @@ namespace Shooting01
 				}
 				if (Boss1_Val36_1_2_1_cnt == 14)
 				{
-					PutBoss1Val36_1_2_1(8);
+					PutBoss1Val36_1_2_1(7);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 16)
 				{
-					PutBoss1Val36_1_2_1(9);
+					PutBoss1Val36_1_2_1(8);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 18)
 				{
-					PutBoss1Val36_1_2_1(10);
+					PutBoss1Val36_1_2_1(9);
 				}
 				
 				if (Boss1_Val36_1_2_1_cnt == 20)
 				{
-					PutBoss1Val36_1_2_1(11);
+					PutBoss1Val36_1_2_1(10);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 22)
 				{
-					PutBoss1Val36_1_2_1(12);
+					PutBoss1Val36_1_2_1(11);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 24)
 				{
-					PutBoss1Val36_1_2_1(13);
+					PutBoss1Val36_1_2_1(12);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 26)
 				{
-					PutBoss1Val36_1_2_1(14);
+					PutBoss1Val36_1_2_1(13);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 28)
 				{
-					PutBoss1Val36_1_2_1(15);
+					PutBoss1Val36_1_2_1(14);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 30)
 				{
-					PutBoss1Val36_1_2_1(16);
+					PutBoss1Val36_1_2_1(15);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 32)
 				{
-					PutBoss1Val36_1_2_1(17);
+					PutBoss1Val36_1_2_1(16);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 34)
 				{
-					PutBoss1Val36_1_2_1(18);
+					PutBoss1Val36_1_2_1(17);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 36)
 				{
-					PutBoss1Val36_1_2_1(19);
+					PutBoss1Val36_1_2_1(18);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 38)
 				{
-					PutBoss1Val36_1_2_1(20);
+					PutBoss1Val36_1_2_1(19);
 				}
 				
 				if (Boss1_Val36_1_2_1_cnt == 40)
 				{
-					PutBoss1Val36_1_2_1(21);
+					PutBoss1Val36_1_2_1(20);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 42)
 				{
-					PutBoss1Val36_1_2_1(22);
+					PutBoss1Val36_1_2_1(21);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 44)
 				{
-					PutBoss1Val36_1_2_1(23);
+					PutBoss1Val36_1_2_1(22);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 46)
 				{
-					PutBoss1Val36_1_2_1(24);
+					PutBoss1Val36_1_2_1(23);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 48)
 				{
-					PutBoss1Val36_1_2_1(25);
+					PutBoss1Val36_1_2_1(24);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 50)
 				{
-					PutBoss1Val36_1_2_1(26);
+					PutBoss1Val36_1_2_1(25);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 52)
 				{
-					PutBoss1Val36_1_2_1(27);
+					PutBoss1Val36_1_2_1(26);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 54)
 				{
-					PutBoss1Val36_1_2_1(28);
+					PutBoss1Val36_1_2_1(27);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 56)
 				{
-					PutBoss1Val36_1_2_1(29);
+					PutBoss1Val36_1_2_1(28);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 58)
 				{
-					PutBoss1Val36_1_2_1(30);
+					PutBoss1Val36_1_2_1(29);
 				}
 				
 				if (Boss1_Val36_1_2_1_cnt == 60)
 				{
-					PutBoss1Val36_1_2_1(31);
+					PutBoss1Val36_1_2_1(30);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 62)
 				{
-					PutBoss1Val36_1_2_1(32);
+					PutBoss1Val36_1_2_1(31);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 64)
 				{
-					PutBoss1Val36_1_2_1(33);
+					PutBoss1Val36_1_2_1(32);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 66)
 				{
-					PutBoss1Val36_1_2_1(34);
+					PutBoss1Val36_1_2_1(33);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 68)
 				{
-					PutBoss1Val36_1_2_1(35);
+					PutBoss1Val36_1_2_1(34);
 				}
 				if (Boss1_Val36_1_2_1_cnt == 70)
+				{
+					PutBoss1Val36_1_2_1(35);
+				}
+				if (Boss1_Val36_1_2_1_cnt == 72)
 				{
 					PutBoss1Val36_1_2_1(36);
 				}
 				
 				
 				
-				// Value 70 has just launched slot 36 above, so resetting here starts the next
-				// ring. The next call raises the counter to 1, so a cycle is 70 calls long.
-				if (Boss1_Val36_1_2_1_cnt >= 70)
+				// Value 72 has launched slot 36 above, and the counter resets once it reaches 74,
+				// so the next ring starts from slot 0 and a cycle is 74 calls long.
+				Boss1_Val36_1_2_1_cnt++;
+				if (Boss1_Val36_1_2_1_cnt >= 74)
 				{
 					Boss1_Val36_1_2_1_cnt = 0;
 				}
@@ -241,11 +245,10 @@ namespace Shooting01
 		//パターン２その２弾を発射！
 		private void  SetBoss1Val36_1_2_2()
 		{
-			// This uses the same y 200 gate and 70-step counter as the first set. The sets have
+			// This uses the same y 200 gate and 74-step counter as the first set. The sets have
 			// separate counters, so they stay in step only if they start and are called together.
 			if (m_Teki1_1_y[20] >= 200)
 			{
-				Boss1_Val36_1_2_2_cnt++;
 				if (Boss1_Val36_1_2_2_cnt == 0)
 				{
 					PutBoss1Val36_1_2_2(0);
@@ -276,127 +279,132 @@ namespace Shooting01
 				}
 				if (Boss1_Val36_1_2_2_cnt == 14)
 				{
-					PutBoss1Val36_1_2_2(8);
+					PutBoss1Val36_1_2_2(7);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 16)
 				{
-					PutBoss1Val36_1_2_2(9);
+					PutBoss1Val36_1_2_2(8);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 18)
 				{
-					PutBoss1Val36_1_2_2(10);
+					PutBoss1Val36_1_2_2(9);
 				}
 				
 				if (Boss1_Val36_1_2_2_cnt == 20)
 				{
-					PutBoss1Val36_1_2_2(11);
+					PutBoss1Val36_1_2_2(10);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 22)
 				{
-					PutBoss1Val36_1_2_2(12);
+					PutBoss1Val36_1_2_2(11);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 24)
 				{
-					PutBoss1Val36_1_2_2(13);
+					PutBoss1Val36_1_2_2(12);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 26)
 				{
-					PutBoss1Val36_1_2_2(14);
+					PutBoss1Val36_1_2_2(13);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 28)
 				{
-					PutBoss1Val36_1_2_2(15);
+					PutBoss1Val36_1_2_2(14);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 30)
 				{
-					PutBoss1Val36_1_2_2(16);
+					PutBoss1Val36_1_2_2(15);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 32)
 				{
-					PutBoss1Val36_1_2_2(17);
+					PutBoss1Val36_1_2_2(16);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 34)
 				{
-					PutBoss1Val36_1_2_2(18);
+					PutBoss1Val36_1_2_2(17);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 36)
 				{
-					PutBoss1Val36_1_2_2(19);
+					PutBoss1Val36_1_2_2(18);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 38)
 				{
-					PutBoss1Val36_1_2_2(20);
+					PutBoss1Val36_1_2_2(19);
 				}
 				
 				if (Boss1_Val36_1_2_2_cnt == 40)
 				{
-					PutBoss1Val36_1_2_2(21);
+					PutBoss1Val36_1_2_2(20);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 42)
 				{
-					PutBoss1Val36_1_2_2(22);
+					PutBoss1Val36_1_2_2(21);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 44)
 				{
-					PutBoss1Val36_1_2_2(23);
+					PutBoss1Val36_1_2_2(22);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 46)
 				{
-					PutBoss1Val36_1_2_2(24);
+					PutBoss1Val36_1_2_2(23);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 48)
 				{
-					PutBoss1Val36_1_2_2(25);
+					PutBoss1Val36_1_2_2(24);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 50)
 				{
-					PutBoss1Val36_1_2_2(26);
+					PutBoss1Val36_1_2_2(25);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 52)
 				{
-					PutBoss1Val36_1_2_2(27);
+					PutBoss1Val36_1_2_2(26);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 54)
 				{
-					PutBoss1Val36_1_2_2(28);
+					PutBoss1Val36_1_2_2(27);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 56)
 				{
-					PutBoss1Val36_1_2_2(29);
+					PutBoss1Val36_1_2_2(28);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 58)
 				{
-					PutBoss1Val36_1_2_2(30);
+					PutBoss1Val36_1_2_2(29);
 				}
 				
 				if (Boss1_Val36_1_2_2_cnt == 60)
 				{
-					PutBoss1Val36_1_2_2(31);
+					PutBoss1Val36_1_2_2(30);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 62)
 				{
-					PutBoss1Val36_1_2_2(32);
+					PutBoss1Val36_1_2_2(31);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 64)
 				{
-					PutBoss1Val36_1_2_2(33);
+					PutBoss1Val36_1_2_2(32);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 66)
 				{
-					PutBoss1Val36_1_2_2(34);
+					PutBoss1Val36_1_2_2(33);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 68)
 				{
-					PutBoss1Val36_1_2_2(35);
+					PutBoss1Val36_1_2_2(34);
 				}
 				if (Boss1_Val36_1_2_2_cnt == 70)
+				{
+					PutBoss1Val36_1_2_2(35);
+				}
+				if (Boss1_Val36_1_2_2_cnt == 72)
 				{
 					PutBoss1Val36_1_2_2(36);
 				}
 				
 				
 				
-				if (Boss1_Val36_1_2_2_cnt >= 70)
+				Boss1_Val36_1_2_2_cnt++;
+				if (Boss1_Val36_1_2_2_cnt >= 74)
 				{
 					Boss1_Val36_1_2_2_cnt = 0;
 				}
@@ -460,7 +468,6 @@ namespace Shooting01
 		{
 			if (m_Teki1_1_y[20] >= 200)
 			{
-				Boss1_Val36_1_2_3_cnt++;
 				if (Boss1_Val36_1_2_3_cnt == 0)
 				{
 					PutBoss1Val36_1_2_3(0);
@@ -491,127 +498,132 @@ namespace Shooting01
 				}
 				if (Boss1_Val36_1_2_3_cnt == 14)
 				{
-					PutBoss1Val36_1_2_3(8);
+					PutBoss1Val36_1_2_3(7);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 16)
 				{
-					PutBoss1Val36_1_2_3(9);
+					PutBoss1Val36_1_2_3(8);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 18)
 				{
-					PutBoss1Val36_1_2_3(10);
+					PutBoss1Val36_1_2_3(9);
 				}
 				
 				if (Boss1_Val36_1_2_3_cnt == 20)
 				{
-					PutBoss1Val36_1_2_3(11);
+					PutBoss1Val36_1_2_3(10);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 22)
 				{
-					PutBoss1Val36_1_2_3(12);
+					PutBoss1Val36_1_2_3(11);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 24)
 				{
-					PutBoss1Val36_1_2_3(13);
+					PutBoss1Val36_1_2_3(12);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 26)
 				{
-					PutBoss1Val36_1_2_3(14);
+					PutBoss1Val36_1_2_3(13);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 28)
 				{
-					PutBoss1Val36_1_2_3(15);
+					PutBoss1Val36_1_2_3(14);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 30)
 				{
-					PutBoss1Val36_1_2_3(16);
+					PutBoss1Val36_1_2_3(15);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 32)
 				{
-					PutBoss1Val36_1_2_3(17);
+					PutBoss1Val36_1_2_3(16);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 34)
 				{
-					PutBoss1Val36_1_2_3(18);
+					PutBoss1Val36_1_2_3(17);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 36)
 				{
-					PutBoss1Val36_1_2_3(19);
+					PutBoss1Val36_1_2_3(18);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 38)
 				{
-					PutBoss1Val36_1_2_3(20);
+					PutBoss1Val36_1_2_3(19);
 				}
 				
 				if (Boss1_Val36_1_2_3_cnt == 40)
 				{
-					PutBoss1Val36_1_2_3(21);
+					PutBoss1Val36_1_2_3(20);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 42)
 				{
-					PutBoss1Val36_1_2_3(22);
+					PutBoss1Val36_1_2_3(21);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 44)
 				{
-					PutBoss1Val36_1_2_3(23);
+					PutBoss1Val36_1_2_3(22);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 46)
 				{
-					PutBoss1Val36_1_2_3(24);
+					PutBoss1Val36_1_2_3(23);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 48)
 				{
-					PutBoss1Val36_1_2_3(25);
+					PutBoss1Val36_1_2_3(24);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 50)
 				{
-					PutBoss1Val36_1_2_3(26);
+					PutBoss1Val36_1_2_3(25);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 52)
 				{
-					PutBoss1Val36_1_2_3(27);
+					PutBoss1Val36_1_2_3(26);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 54)
 				{
-					PutBoss1Val36_1_2_3(28);
+					PutBoss1Val36_1_2_3(27);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 56)
 				{
-					PutBoss1Val36_1_2_3(29);
+					PutBoss1Val36_1_2_3(28);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 58)
 				{
-					PutBoss1Val36_1_2_3(30);
+					PutBoss1Val36_1_2_3(29);
 				}
 				
 				if (Boss1_Val36_1_2_3_cnt == 60)
 				{
-					PutBoss1Val36_1_2_3(31);
+					PutBoss1Val36_1_2_3(30);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 62)
 				{
-					PutBoss1Val36_1_2_3(32);
+					PutBoss1Val36_1_2_3(31);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 64)
 				{
-					PutBoss1Val36_1_2_3(33);
+					PutBoss1Val36_1_2_3(32);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 66)
 				{
-					PutBoss1Val36_1_2_3(34);
+					PutBoss1Val36_1_2_3(33);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 68)
 				{
-					PutBoss1Val36_1_2_3(35);
+					PutBoss1Val36_1_2_3(34);
 				}
 				if (Boss1_Val36_1_2_3_cnt == 70)
+				{
+					PutBoss1Val36_1_2_3(35);
+				}
+				if (Boss1_Val36_1_2_3_cnt == 72)
 				{
 					PutBoss1Val36_1_2_3(36);
 				}
 				
 				
 				
-				if (Boss1_Val36_1_2_3_cnt >= 70)
+				Boss1_Val36_1_2_3_cnt++;
+				if (Boss1_Val36_1_2_3_cnt >= 74)
 				{
 					Boss1_Val36_1_2_3_cnt = 0;
 				}
@@ -673,11 +685,10 @@ namespace Shooting01
 		//パターン２その４弾を発射！
 		private void  SetBoss1Val36_1_2_4()
 		{
-			// This fourth set uses the same gate and 70-step schedule. Its counter is independent
+			// This fourth set uses the same gate and 74-step schedule. Its counter is independent
 			// of the other three.
 			if (m_Teki1_1_y[20] >= 200)
 			{
-				Boss1_Val36_1_2_4_cnt++;
 				if (Boss1_Val36_1_2_4_cnt == 0)
 				{
 					PutBoss1Val36_1_2_4(0);
@@ -708,127 +719,132 @@ namespace Shooting01
 				}
 				if (Boss1_Val36_1_2_4_cnt == 14)
 				{
-					PutBoss1Val36_1_2_4(8);
+					PutBoss1Val36_1_2_4(7);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 16)
 				{
-					PutBoss1Val36_1_2_4(9);
+					PutBoss1Val36_1_2_4(8);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 18)
 				{
-					PutBoss1Val36_1_2_4(10);
+					PutBoss1Val36_1_2_4(9);
 				}
 				
 				if (Boss1_Val36_1_2_4_cnt == 20)
 				{
-					PutBoss1Val36_1_2_4(11);
+					PutBoss1Val36_1_2_4(10);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 22)
 				{
-					PutBoss1Val36_1_2_4(12);
+					PutBoss1Val36_1_2_4(11);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 24)
 				{
-					PutBoss1Val36_1_2_4(13);
+					PutBoss1Val36_1_2_4(12);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 26)
 				{
-					PutBoss1Val36_1_2_4(14);
+					PutBoss1Val36_1_2_4(13);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 28)
 				{
-					PutBoss1Val36_1_2_4(15);
+					PutBoss1Val36_1_2_4(14);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 30)
 				{
-					PutBoss1Val36_1_2_4(16);
+					PutBoss1Val36_1_2_4(15);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 32)
 				{
-					PutBoss1Val36_1_2_4(17);
+					PutBoss1Val36_1_2_4(16);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 34)
 				{
-					PutBoss1Val36_1_2_4(18);
+					PutBoss1Val36_1_2_4(17);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 36)
 				{
-					PutBoss1Val36_1_2_4(19);
+					PutBoss1Val36_1_2_4(18);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 38)
 				{
-					PutBoss1Val36_1_2_4(20);
+					PutBoss1Val36_1_2_4(19);
 				}
 				
 				if (Boss1_Val36_1_2_4_cnt == 40)
 				{
-					PutBoss1Val36_1_2_4(21);
+					PutBoss1Val36_1_2_4(20);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 42)
 				{
-					PutBoss1Val36_1_2_4(22);
+					PutBoss1Val36_1_2_4(21);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 44)
 				{
-					PutBoss1Val36_1_2_4(23);
+					PutBoss1Val36_1_2_4(22);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 46)
 				{
-					PutBoss1Val36_1_2_4(24);
+					PutBoss1Val36_1_2_4(23);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 48)
 				{
-					PutBoss1Val36_1_2_4(25);
+					PutBoss1Val36_1_2_4(24);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 50)
 				{
-					PutBoss1Val36_1_2_4(26);
+					PutBoss1Val36_1_2_4(25);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 52)
 				{
-					PutBoss1Val36_1_2_4(27);
+					PutBoss1Val36_1_2_4(26);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 54)
 				{
-					PutBoss1Val36_1_2_4(28);
+					PutBoss1Val36_1_2_4(27);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 56)
 				{
-					PutBoss1Val36_1_2_4(29);
+					PutBoss1Val36_1_2_4(28);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 58)
 				{
-					PutBoss1Val36_1_2_4(30);
+					PutBoss1Val36_1_2_4(29);
 				}
 				
 				if (Boss1_Val36_1_2_4_cnt == 60)
 				{
-					PutBoss1Val36_1_2_4(31);
+					PutBoss1Val36_1_2_4(30);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 62)
 				{
-					PutBoss1Val36_1_2_4(32);
+					PutBoss1Val36_1_2_4(31);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 64)
 				{
-					PutBoss1Val36_1_2_4(33);
+					PutBoss1Val36_1_2_4(32);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 66)
 				{
-					PutBoss1Val36_1_2_4(34);
+					PutBoss1Val36_1_2_4(33);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 68)
 				{
-					PutBoss1Val36_1_2_4(35);
+					PutBoss1Val36_1_2_4(34);
 				}
 				if (Boss1_Val36_1_2_4_cnt == 70)
+				{
+					PutBoss1Val36_1_2_4(35);
+				}
+				if (Boss1_Val36_1_2_4_cnt == 72)
 				{
 					PutBoss1Val36_1_2_4(36);
 				}
 				
 				
 				
-				if (Boss1_Val36_1_2_4_cnt >= 70)
+				Boss1_Val36_1_2_4_cnt++;
+				if (Boss1_Val36_1_2_4_cnt >= 74)
 				{
 					Boss1_Val36_1_2_4_cnt = 0;
 				}

@@ -76,6 +76,28 @@ namespace Shooting01.Tests
             }
         }
 
+        [Fact]
+        public void BossRingsLaunchEverySlot()
+        {
+            using (var game = new Game())
+            {
+                game.Tick();
+                game.Call("PutTeki1_1p", 20, 300, 250, 0, 0);
+                string[] groups = { "1_1_1", "1_1_2", "1_1_3", "1_1_4", "1_2_1", "1_2_2", "1_2_3", "1_2_4" };
+                var launched = new bool[groups.Length, 37];
+                for (int t = 0; t < 74; t++)
+                {
+                    game.Tick();
+                    for (int g = 0; g < groups.Length; g++)
+                        for (int k = 0; k <= 36; k++)
+                            if (game.Ints("Boss1_Val36_" + groups[g] + "_active")[k] == 1) launched[g, k] = true;
+                }
+                for (int g = 0; g < groups.Length; g++)
+                    for (int k = 0; k <= 36; k++)
+                        Assert.True(launched[g, k], groups[g] + " slot " + k);
+            }
+        }
+
         internal static int[] Row(int[,] a, int i)
         {
             var row = new int[a.GetLength(1)];
