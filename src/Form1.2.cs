@@ -110,7 +110,7 @@ namespace Shooting01
         }
         void MoveJiki1_1_Shot1_1_Hahen1_1()
         {
-            Random r = new Random();
+            Random r = m_Jiki1_1_Shot1_1_Hahen_Rnd;
             // There are 10×4 slots per side. Every free slot is refilled on any frame where the
             // shot flag is 1.
             for (int dr = 0; dr <= 9; dr++)
@@ -167,7 +167,7 @@ namespace Shooting01
         }
         void MoveJiki1_1_Shot1_1_Hahen1_2()
         {
-            Random r = new Random();
+            Random r = m_Jiki1_1_Shot1_1_Hahen_Rnd;
             for (int dr = 0; dr <= 9; dr++)
             {
                 for (int hs = 0; hs <= 3; hs++)

@@ -135,6 +135,8 @@ public partial class Form1 : System.Windows.Forms.Form
     int[] m_Jiki1_1_Shot1_1_dx = new int[420];
     int[] m_Jiki1_1_Shot1_1_dy = new int[420];
     int[] m_Jiki1_1_Shot1_1_Active = new int[420];
+    // One generator for both sides of the shot fragments; two made in the same frame share a seed.
+    Random m_Jiki1_1_Shot1_1_Hahen_Rnd = new Random();
     int[,] m_Jiki1_1_Shot1_1_Hahen1_1_x = new int[10, 4];
     int[,] m_Jiki1_1_Shot1_1_Hahen1_1_y = new int[10, 4];
     int[,] m_Jiki1_1_Shot1_1_Hahen1_1_dx = new int[10, 4];
@@ -422,11 +424,10 @@ public partial class Form1 : System.Windows.Forms.Form
             // it.
             System.Windows.Forms.MessageBox.Show(
                 "すでにシューティングゲームは、起動しています。");
-            // Close does not return from this method, and the form is not closed at once. Without
-            // a return, the rest of Form1_Load still runs in the duplicate copy, including every
-            // image load and the timer start. Any code added below must allow for running in a
-            // copy that is on its way to closing.
+            // Close does not return from this method, and the form is not closed at once, so the
+            // return keeps the duplicate copy from loading images and starting the timer.
             this.Close();
+            return;
         }
 
         // With no border or title bar, the window cannot be moved or resized by the user. Its size
