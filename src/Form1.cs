@@ -20,7 +20,7 @@ public partial class Form1 : System.Windows.Forms.Form
     /// The window width in pixels. The play area is centred within this width.
     /// </summary>
     int FWG1366 = 1366;
-    int FHG768 = 780;
+    int FHG780 = 780;
     /// <summary>
     /// WG600WG and HG768HG give the play-area and off-screen bitmap size, 600 by 768. Changing them
     /// also changes the horizontal centring offset worked out in Form1_Load.
@@ -438,9 +438,9 @@ public partial class Form1 : System.Windows.Forms.Form
         // so setting it here still takes effect.
         StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;// 中央
 
-        // The window is FWG1366 by FHG768, which is 1366 by 780. The height field holds 780
-        // despite its name, so the window is 12 pixels taller than the 768-pixel play area.
-        Size = new System.Drawing.Size(FWG1366, FHG768);
+        // The window is FWG1366 by FHG780, which is 1366 by 780, so it is 12 pixels taller than
+        // the 768-pixel play area.
+        Size = new System.Drawing.Size(FWG1366, FHG780);
         // Image.FromFile keeps the file open until the image is disposed. It throws
         // FileNotFoundException if the file is missing and OutOfMemoryException if the file is not
         // a valid image. No load in this method is guarded, so one missing asset stops the form
